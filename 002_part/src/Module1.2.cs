@@ -6,6 +6,9 @@ using NativeLayouts;
 
 internal unsafe partial class Module1
 {
+    // The tab shown last (0 ОУ, 1 КУ, 2 Документы, 3 Печать), kept by the module for the next opening.
+    internal static int last_tab;
+
     internal static void ReleaseMapHead64(Block16Layout35* a)
     {
 

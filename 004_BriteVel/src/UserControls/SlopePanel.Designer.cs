@@ -61,6 +61,7 @@ namespace BriteVel.UserControls
             }
             this.ruFlag.CheckedChanged += new System.EventHandler(this.ruFlag_CheckedChanged);
             this.popularFlag.CheckedChanged += new System.EventHandler(this.popular_CheckedChanged);
+            this.slabPanel1.ToggleVisible(!this.ruFlag.Checked, !this.popularFlag.Checked);
 
             this.slabPanel1.setActive(slab);
             if (this.ruFlag.Checked == true)
