@@ -1,4 +1,4 @@
-// Stand-in for the native types of the 001 build (NativeLayouts, YExcel, RefCount, ATL, MFC and
+// Stand-in for the native types of the 001 build (NativeLayouts, RefCount, ATL, MFC and
 // ARX/NRX types): opaque structs with no members, since the native code is not in this source.
 // The enums hold the values the module names.
 
@@ -175,37 +175,6 @@ namespace RefCount
 namespace WinCompFiles
 {
     internal unsafe struct CompoundFile { }
-}
-namespace YExcel
-{
-    internal unsafe struct BasicExcel { }
-    internal unsafe struct BasicExcelCell { }
-    internal unsafe struct BasicExcelWorksheet { }
-    internal unsafe struct LargeString { }
-    internal unsafe struct SmallString { }
-    internal unsafe struct Workbook
-    {
-        internal unsafe struct BoundSheet { }
-        internal unsafe struct Font { }
-        internal unsafe struct Format { }
-        internal unsafe struct Style { }
-        internal unsafe struct XF { }
-    }
-    internal unsafe struct Worksheet
-    {
-        internal unsafe struct CellTable
-        {
-            internal unsafe struct RowBlock
-            {
-                internal unsafe struct Row { }
-            }
-        }
-        internal unsafe struct ColInfo { }
-        internal unsafe struct MergedCells
-        {
-            internal unsafe struct MergedCell { }
-        }
-    }
 }
 internal unsafe struct cn { }
 internal unsafe struct dg { }

@@ -1,4 +1,4 @@
-// Stand-in for the native types of the 002 build (NativeLayouts, YExcel, RefCount, ATL, MFC and
+// Stand-in for the native types of the 002 build (NativeLayouts, RefCount, ATL, MFC and
 // ARX/NRX types): opaque structs with no members, since the native code is not in this source.
 // The enums hold the values the module names.
 
@@ -370,44 +370,6 @@ namespace WinCompFiles
 {
 }
 internal unsafe struct WindCalcProjectRoot { }
-namespace YExcel
-{
-    internal unsafe struct BasicExcel { }
-    internal unsafe struct BasicExcelCell { }
-    internal unsafe struct EXCEPTION_YEOF { }
-    internal unsafe struct LargeString { }
-    internal unsafe struct SmallString { }
-    internal unsafe struct Workbook
-    {
-        internal unsafe struct BoundSheet { }
-        internal unsafe struct Font { }
-        internal unsafe struct Format { }
-        internal unsafe struct Style { }
-        internal unsafe struct XF { }
-    }
-    internal unsafe struct Worksheet
-    {
-        internal unsafe struct CellTable
-        {
-            internal unsafe struct RowBlock
-            {
-                internal unsafe struct CellBlock
-                {
-                    internal unsafe struct MulRK
-                    {
-                        internal unsafe struct XFRK { }
-                    }
-                }
-                internal unsafe struct Row { }
-            }
-        }
-        internal unsafe struct ColInfo { }
-        internal unsafe struct MergedCells
-        {
-            internal unsafe struct MergedCell { }
-        }
-    }
-}
 internal unsafe struct _Container_base0 { }
 internal unsafe struct _General_ptr_iterator_tag { }
 internal unsafe struct _Unused_parameter { }

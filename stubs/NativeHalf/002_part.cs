@@ -7,14 +7,16 @@ using System.Text.RegularExpressions;
 
 internal unsafe partial class Module1
 {
-    [ThreadStatic] private static int errno;
+    // errno: one int of each thread, on the unmanaged heap so that its address stays put.
+    [ThreadStatic] private static IntPtr errno;
 
     internal static int* _errno()
     {
-        fixed (int* p = &errno)
+        if (errno == IntPtr.Zero)
         {
-            return p;
+            errno = Marshal.AllocHGlobal(sizeof(int));
         }
+        return (int*)errno;
     }
 
     internal static void _invalid_parameter_noinfo()
