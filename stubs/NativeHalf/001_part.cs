@@ -1,7 +1,6 @@
 // Stand-in for the native C++ half of the 001 build (ObjectARX, MFC, BasicExcel, STL internals):
 // the members its Module1 calls. The native code is not in this source.
 using System;
-using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
