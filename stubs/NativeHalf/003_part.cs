@@ -54,8 +54,13 @@ internal unsafe partial class Module1
         return ((double*)arc)[2];
     }
 
+    // Frees an object whose construction failed, with the function given.
+    internal static void ___CxxCallUnwindDelDtor(delegate*<void*, void> free, void* p)
+    {
+        free(p);
+    }
+
     // Every other member the module calls: a plain body.
-    internal static void ___CxxCallUnwindDelDtor(delegate*<void*, void> a, void* b) { }
     internal static void fxe(dy* a, void* b, NcDbObjectId* c) { }
     internal static NcDbObjectId* fxj(dy* a) { return default; }
     internal static void* fxk(dy* a) { return default; }
