@@ -37,11 +37,6 @@ namespace Autodesk.AutoCAD.Runtime
             commands[name] = command;
         }
 
-        public static void RemoveCommand(string name)
-        {
-            commands.Remove(name);
-        }
-
         public static void WriteMessage(string text)
         {
             Console.WriteLine(text);
