@@ -21,6 +21,7 @@ public class WindLoadTests
         Assert.Equal(1.0, roof.Volume, 12);
         Assert.Equal(1.396952, roof.getWras(2), 6);
         Assert.Equal(1.979015, roof.getWras135(1), 6);
+        Assert.Equal(1.979015, roof.getWras135(roof.getW(1)), 6);
         Assert.Equal(2.182737, roof.getNras(3, 1), 6);
         Assert.Equal(0.202121, roof.getD(1, 3, 1), 6);
         Assert.Equal(4947.538, roof.getKrepNaMetr(1, 500), 3);

@@ -128,7 +128,7 @@ public double getW0()
   }
   public double getWras135(double w)
   {
-      return koef * w;
+      return koef * w * 1.35;
   }
   
   public double getSb(double l,double b)

@@ -20,6 +20,12 @@ namespace BriteVel.Forms
             InitializeComponent();
             ouTab1.editorEvent += OuTab1_editorEvent;
             kuTab1.editorEvent += KuTab1_editorEvent;
+            tabControl1.Selecting += TabControl1_Selecting;
+        }
+
+        private void TabControl1_Selecting(object sender, TabControlCancelEventArgs e)
+        {
+            e.Cancel = e.TabPage != null && !e.TabPage.Enabled;
         }
 
         /// <summary>
