@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
@@ -11,7 +10,6 @@ namespace BriteVel.UserControls
      */
     public class SlabPanel : FlowLayoutPanel
     {
-        private SlabType _active;
         private readonly List<RadioButton> choices = new List<RadioButton>();
 
         /// <summary>
@@ -19,10 +17,9 @@ namespace BriteVel.UserControls
         /// </summary>
         public SlabType active
         {
-            get { return _active; }
+            get { return choices.Find(c => c.Checked)?.Tag as SlabType; }
             set
             {
-                _active = value;
                 foreach (RadioButton choice in choices)
                 {
                     choice.Checked = choice.Tag == value;
@@ -39,18 +36,8 @@ namespace BriteVel.UserControls
                 choice.AutoSize = true;
                 choice.Text = slab.name;
                 choice.Tag = slab;
-                choice.CheckedChanged += Choice_CheckedChanged;
                 choices.Add(choice);
                 Controls.Add(choice);
-            }
-        }
-
-        private void Choice_CheckedChanged(object sender, EventArgs e)
-        {
-            RadioButton choice = (RadioButton)sender;
-            if (choice.Checked)
-            {
-                _active = (SlabType)choice.Tag;
             }
         }
 
