@@ -104,8 +104,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes64(Allocator64* _Al, Node64* _Ptr)
     {
-        ulong bytesToFree = 64;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 64);
 
@@ -113,8 +111,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes160(Allocator160* _Al, Node160* _Ptr)
     {
-        ulong bytesToFree = 160;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 160);
 
@@ -490,8 +486,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes72A(Allocator72A* _Al, Node72A* _Ptr)
     {
-        ulong bytesToFree = 72;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 72);
 
@@ -499,8 +493,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes72B(Allocator72B* _Al, Node72B* _Ptr)
     {
-        ulong bytesToFree = 72;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 72);
 
@@ -718,8 +710,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes56A(Allocator56A* _Al, Node56A* _Ptr)
     {
-        ulong bytesToFree = 56;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 56);
 
@@ -734,8 +724,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes48A(Allocator48A* _Al, Node48A* _Ptr)
     {
-        ulong bytesToFree = 48;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 48);
 
@@ -801,8 +789,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes56B(Allocator56B* _Al, Node56B* _Ptr)
     {
-        ulong bytesToFree = 56;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 56);
 
@@ -868,8 +854,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes144(Allocator144* _Al, Node144* _Ptr)
     {
-        ulong bytesToFree = 144;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 144);
 
@@ -1453,8 +1437,6 @@ internal unsafe partial class Module1
 
     internal static void FreeNodes48B(Allocator48B* _Al, Node48B* _Ptr)
     {
-        ulong bytesToFree = 48;
-        void* ptr = _Ptr;
 
         OperatorDelete(_Ptr, 48);
 

@@ -70,7 +70,6 @@ internal partial class Module1
 
     internal static unsafe void DeallocateListNode(NativeLayouts.ael* _Al, NativeLayouts.aej* _Ptr)
     {
-        void* ptr = _Ptr;
         delete(_Ptr, 56UL);
     }
 
@@ -85,7 +84,6 @@ internal partial class Module1
 
     internal static unsafe void DeallocateMapNode(NativeLayouts.aey* _Al, NativeLayouts.aew* _Ptr)
     {
-        void* ptr = _Ptr;
         delete(_Ptr, 48UL);
     }
 
@@ -139,13 +137,11 @@ internal partial class Module1
 
     internal static unsafe void DeallocateAflNode(NativeLayouts.afl* _Al, NativeLayouts.afd* _Ptr)
     {
-        void* ptr = _Ptr;
         delete(_Ptr, 48UL);
     }
 
     internal static unsafe void DeallocateAfmNode(NativeLayouts.afm* _Al, NativeLayouts.afg* _Ptr)
     {
-        void* ptr = _Ptr;
         delete(_Ptr, 72UL);
     }
 
@@ -1252,7 +1248,6 @@ internal partial class Module1
     }
     internal static unsafe void FreeAiuBuffer(NativeLayouts.alg* _Al, NativeLayouts.aiu* _Ptr)
     {
-        void* ptr = _Ptr;
         delete(_Ptr, 56UL);
     }
 }
