@@ -793,7 +793,7 @@ internal partial class Module1
         jom((NativeLayouts.anf*)a, (NativeLayouts.amd*)*(long*)(a));
 
     internal static unsafe void FreeAamBuffer(NativeLayouts.Block16Layout30* a) =>
-        FreeNodes56B((NativeLayouts.Allocator56B*)a, (NativeLayouts.aao*)*(long*)(a));
+        FreeNodes56B((NativeLayouts.Allocator56B*)a, (NativeLayouts.Node56B*)*(long*)(a));
 
     internal static unsafe void FreeAfbBuffer(NativeLayouts.Block16Layout23* a) =>
         DeallocateAflNode((NativeLayouts.afl*)a, (NativeLayouts.afd*)*(long*)(a));
@@ -802,7 +802,7 @@ internal partial class Module1
         DeallocateAfmNode((NativeLayouts.afm*)a, (NativeLayouts.afg*)*(long*)(a));
 
     internal static unsafe void FreeAacBuffer(NativeLayouts.Block16Layout24* a) =>
-        FreeNodes56A((NativeLayouts.Allocator56A*)a, (NativeLayouts.aae*)*(long*)(a));
+        FreeNodes56A((NativeLayouts.Allocator56A*)a, (NativeLayouts.Node56A*)*(long*)(a));
 
     internal static unsafe void FreeHdBuffer(NativeLayouts.Block16Layout19* a) =>
         DeallocateNode48Direct((NativeLayouts.hg*)a, (NativeLayouts.hf*)*(long*)(a));

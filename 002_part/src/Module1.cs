@@ -109,7 +109,7 @@ partial class Module1
 		DeallocateNode48((BufferAllocator*)self, (er*)*(long*)self);
 	}
 
-	internal static unsafe ey* InitListIterator(ey* self, et* _Pnode, Blob16Record46* _Plist)
+	internal static unsafe ey* InitListIterator(ey* self, TreeNode176* _Pnode, Blob16Record46* _Plist)
 	{
 		*(long*)self = (long)_Pnode;
 		return self;
@@ -134,7 +134,7 @@ partial class Module1
 		delete(_Ptr, 48uL);
 	}
 
-	internal static unsafe void DeallocateNode176(TreeRoot* _Al, et* _Ptr)
+	internal static unsafe void DeallocateNode176(TreeRoot* _Al, TreeNode176* _Ptr)
 	{
 		delete(_Ptr, 176uL);
 	}
@@ -155,12 +155,12 @@ partial class Module1
 		}
 	}
 
-	internal static unsafe void DeallocateNodeVia(Block16Layout33* self, et* _Pnode)
+	internal static unsafe void DeallocateNodeVia(Block16Layout33* self, TreeNode176* _Pnode)
 	{
 		DeallocateNode176((TreeRoot*)self, _Pnode);
 	}
 
-	internal static unsafe et* AllocateNodes176(TreeRoot* self, ulong _Count)
+	internal static unsafe TreeNode176* AllocateNodes176(TreeRoot* self, ulong _Count)
 	{
 		ulong num = _Count * 176;
 		if (104811045873349725uL < _Count)
@@ -169,7 +169,7 @@ partial class Module1
 		}
 		void* ptr = (num >= 4096) ? fav(num) : ((num != 0) ? @new(num) : null);
 
-		return (et*)ptr;
+		return (TreeNode176*)ptr;
 	}
 
 	internal static unsafe void DisposeGv(gv* self)

@@ -211,6 +211,8 @@ namespace NativeLayouts
     internal unsafe struct Block16Layout68 { }
     internal unsafe struct Block8Layout105 { }
     internal unsafe struct Block8Layout133 { }
+    internal unsafe struct Node56A { }
+    internal unsafe struct Node56B { }
     internal unsafe struct Record16Bytes51 { }
     internal unsafe struct Record24Bytes01 { }
     internal unsafe struct Record24Bytes73 { }
@@ -219,8 +221,6 @@ namespace NativeLayouts
     internal unsafe struct Record24Bytes79 { }
     internal unsafe struct SequenceState { }
     internal unsafe struct _Container_base0 { }
-    internal unsafe struct aae { }
-    internal unsafe struct aao { }
     internal unsafe struct acx { }
     internal unsafe struct aej { }
     internal unsafe struct ael { }
@@ -364,6 +364,7 @@ internal unsafe struct TiXmlElement { }
 internal unsafe struct TiXmlNode { }
 internal unsafe struct TiXmlText { }
 internal unsafe struct TiXmlUnknown { }
+internal unsafe struct TreeNode176 { }
 internal unsafe struct TreeRoot { }
 internal unsafe struct ValuePointer { }
 namespace WinCompFiles
@@ -420,7 +421,6 @@ internal unsafe struct ee { }
 internal unsafe struct eh { }
 internal unsafe struct el { }
 internal unsafe struct er { }
-internal unsafe struct et { }
 internal unsafe struct ew
 {
     internal unsafe struct _Bxty { }
