@@ -62,7 +62,7 @@ public class DialogTests : IDisposable
     }
 
     [Fact]
-    public void Job1_OpensWithLastValues_EditModeLeavesOnlyTheLastTab_EscCloses()
+    public void OpensWithLastValues_EditModeLeavesOnlyTheLastTab_EscCloses()
     {
         Open(last_tab: 2, editMode: true);
 
@@ -85,7 +85,7 @@ public class DialogTests : IDisposable
     }
 
     [Fact]
-    public void Job2_OUTab_PickedSlabMultiplicityAndHeight_SendAddAndNocalc()
+    public void OUTab_PickedSlabMultiplicityAndHeight_SendAddAndNocalc()
     {
         Open(last_ou: 2);
         Choices(OU).Single(c => ((SlabType)c.Tag).type == 3).PerformClick();
@@ -125,7 +125,7 @@ public class DialogTests : IDisposable
     }
 
     [Fact]
-    public void Job3_KUTab_SendsAddNocalcAreaContr()
+    public void KUTab_SendsAddNocalcAreaContr()
     {
         Open(last_tab: 1, last_ku: 5, last_kut: 2);
         Click(KU, "add");
@@ -191,7 +191,7 @@ public class DialogTests : IDisposable
     }
 
     [Fact]
-    public void Job4_SlopePanel_ButtonsReachTheHost_FlagsFilterTheSlabTypes()
+    public void SlopePanel_ButtonsReachTheHost_FlagsFilterTheSlabTypes()
     {
         Open();
         SlopePanel panel = Field<SlopePanel>(OU, "slopePanel1");
@@ -246,7 +246,7 @@ public class DialogTests : IDisposable
     [InlineData("3.7", "6.0")]
     [InlineData("1.0", "0.0")]
     [InlineData("4.5", "6.0")]
-    public void Job5_MainSlopePercent_FillsTheRatio(string percent, string ratio)
+    public void MainSlopePercent_FillsTheRatio(string percent, string ratio)
     {
         Open(last_tab: 1);
         MaskedTextBox proc = Field<MaskedTextBox>(KU, "m_ou_proc");
@@ -257,7 +257,7 @@ public class DialogTests : IDisposable
     }
 
     [Fact]
-    public void Job6_Documents_SendTheSpecificationsWithReservesAndExcel()
+    public void Documents_SendTheSpecificationsWithReservesAndExcel()
     {
         Open(last_tab: 2);
         Field<CheckBox>(form, "excel").Checked = true;
@@ -271,7 +271,7 @@ public class DialogTests : IDisposable
     }
 
     [Fact]
-    public void Job7_Print_SendsPlotAllWithTheSevenSheetToggles()
+    public void Print_SendsPlotAllWithTheSevenSheetToggles()
     {
         Open(last_tab: 3);
         Field<CheckBox>(form, "k_ku").Checked = true;

@@ -20,7 +20,7 @@ public unsafe class PluginTests
     [InlineData("001_part")]
     [InlineData("002_part")]
     [InlineData("003_part")]
-    public void Job9_TheHostRunsEachCommandThroughThePart(string part)
+    public void TheHostRunsEachCommandThroughThePart(string part)
     {
         ProcessStartInfo info = new ProcessStartInfo("mono", "CadHost.exe " + part + ".dll")
         {
@@ -48,7 +48,7 @@ public unsafe class PluginTests
     }
 
     [Fact]
-    public void Job8_TheStartHooksTheResolverAndTerminateUnhooksIt()
+    public void TheStartHooksTheResolverAndTerminateUnhooksIt()
     {
         Autodesk.AutoCAD.Runtime.IExtensionApplication[] starts =
             { new Part001::PluginStart(), new Part002::PluginStart(), new Part003::PluginStart() };
@@ -77,7 +77,7 @@ public unsafe class PluginTests
     }
 
     [Fact]
-    public void Job11_RkNumbers_EncodeIndexAndTheHundredthsTest_InEachBuild()
+    public void RkNumbers_EncodeIndexAndTheHundredthsTest_InEachBuild()
     {
         foreach (Func<int, int> encode in new Func<int, int>[] { M1.EncodeIndex, M2.EncodeIntValue, M3.EncodeIntRk })
         {

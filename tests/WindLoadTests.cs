@@ -12,7 +12,7 @@ public class WindLoadTests
     }
 
     [Fact]
-    public void Job10_LoadFastenersAndSpacingPerZone()
+    public void LoadFastenersAndSpacingPerZone()
     {
         CCalcSp roof = Roof();
         Assert.Equal(1.047098, roof.getW(1), 6);
