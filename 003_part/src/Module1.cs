@@ -1,6 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Security;
 
 internal partial class Module1
 {
@@ -87,11 +91,11 @@ internal partial class Module1
 		fxn((NativeLayouts.Block16Item054*)self, (NativeLayouts.dx*)self);
 	}
 
-	[global::System.Diagnostics.DebuggerStepThrough]
-	[global::System.Security.SecurityCritical]
+	[DebuggerStepThrough]
+	[SecurityCritical]
 	internal static unsafe void FreeGcHandle(dj* self)
 	{
-		global::System.Runtime.InteropServices.GCHandle gCHandle = (global::System.Runtime.InteropServices.GCHandle)new global::System.IntPtr(*(long*)self);
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}
@@ -139,7 +143,7 @@ internal partial class Module1
 	{
 	}
 
-	[global::System.Runtime.CompilerServices.SpecialName]
+	[SpecialName]
 	internal static unsafe dm* CopySharedHandle(dm* self, dm* source)
 	{
 		long num = *(long*)source;
@@ -260,7 +264,7 @@ internal partial class Module1
 		return self;
 	}
 
-	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CreateCompoundFile(WinCompFiles.CompoundFile* self, char* fileName)
 	{
 		int result;
@@ -275,7 +279,7 @@ internal partial class Module1
 		return (byte)result != 0;
 	}
 
-	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool OpenCompoundFile(WinCompFiles.CompoundFile* self, char* fileName, int mode)
 	{
 		int num;
@@ -299,7 +303,7 @@ internal partial class Module1
 		return (byte)result != 0;
 	}
 
-	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsCompoundFileOpen(WinCompFiles.CompoundFile* self)
 	{
 		int result;
@@ -374,7 +378,7 @@ internal partial class Module1
 		return (value << 2) + 2;
 	}
 
-	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	[return: MarshalAs(UnmanagedType.U1)]
 	internal static bool IsIntegralRkValue(double value)
 	{
 		int result;
@@ -1214,7 +1218,7 @@ internal partial class Module1
 		return hff(first, last, destination, (NativeLayouts.dz*)self);
 	}
 
-	[return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)]
+	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsSignedByteValue(sbyte** unused, sbyte* value)
 	{
 		int result;
