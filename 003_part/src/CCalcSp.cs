@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using BriteVel;
 
 
 [Serializable()]
@@ -61,14 +59,12 @@ public double getW0()
 {
     double w0_tmp = 0;
     // Unparsable text yields a pressure of 0.
-    if (Module1.getDouble(this.w0, ref w0_tmp) == true)
+    if (Module1.getDouble(this.w0, ref w0_tmp))
     {
-        GC.KeepAlive(this);
         return w0_tmp;
     }
     else
     {
-        GC.KeepAlive(this);
             return 0;
 }
 
@@ -103,9 +99,8 @@ public double getW0()
       Coefficient = this.getK();
       Depth = this.getD();
       
-      double ve = this.getV();
-         Volume = ve;
-      return Coefficient * w0 * (Depth + 1) * beta * ve;
+      Volume = this.getV();
+      return Coefficient * w0 * (Depth + 1) * beta * Volume;
       
   }
   public double getWras(int zona)
@@ -123,8 +118,7 @@ public double getW0()
   }
   public double getWras135(int zona)
   {
-      double w = this.getW(zona);
-      return koef * w * 1.35;
+      return koef * this.getW(zona) * 1.35;
   }
   public double getWras135(double w)
   {
@@ -156,14 +150,13 @@ public double getW0()
 
       double n = getN(zona);
       // With shagProf = 0 the limit is infinite, so the check passes.
-      return n <=  20/(this.shagProf*10*b * 2 / 1000) ? true : false;
+      return n <=  20/(this.shagProf*10*b * 2 / 1000);
   }
   public bool checkShag(int zona, double l, double b)
   {
 
-      double n = getN(zona);
       // Passes only when the spacing 1 / (N·b) is at least 0.15.
-      return n >= getN(zona) && l / (getN(zona) * (l * b)) >= 0.15? true : false;
+      return l / (getN(zona) * (l * b)) >= 0.15;
       
   }
   public void reverseCalcShirinaRulona(int zona,  double l)
@@ -182,10 +175,7 @@ public double getW0()
      double Nras =Nrasch * (b * 2 / 1000);
      // Reduces to 1000 / (N·b); N = 4 and b = 500 give 0.5 before rounding.
      double temp=2000/(Nras * 1000);
-     double shag= Module1.round_my(temp);
-
-     GC.KeepAlive(this);
-     return shag; 
+     return Module1.round_my(temp);
   } 
 }
 [Serializable()]
