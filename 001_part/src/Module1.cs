@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using System.Resources;
-using System.Runtime;
 using System.Runtime.InteropServices;
 
 internal partial class Module1 {

@@ -1,6 +1,5 @@
 using System.Diagnostics;
 using System.Security;
-using System.Runtime.InteropServices;
 using NativeLayouts;
 
 

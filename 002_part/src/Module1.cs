@@ -5,17 +5,13 @@ using Autodesk.AutoCAD.Geometry;
 using Autodesk.AutoCAD.EditorInput;
 using Autodesk.AutoCAD.Windows;
 using Autodesk.AutoCAD.Runtime;
-using System.Windows.Forms;
 
 using System;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
-using System.Drawing;
 
 using NativeLayouts;
-using RefCount;
-using WinCompFiles;
 
 
 partial class Module1
