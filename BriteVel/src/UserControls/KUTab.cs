@@ -99,7 +99,7 @@ namespace BriteVel.UserControls
             }
             // In edit mode only the change button stays, and it now sends CHANGE instead of
             // NOCALC. Nothing shown sets demo back to true.
-            if (editMode==true)
+            if (editMode)
             {
                 selectArea.Visible = false;
                 selectContr.Visible = false;
@@ -179,7 +179,7 @@ namespace BriteVel.UserControls
             try
             {
                 // Outside edit mode the button is labelled "Без расчета" and sends NOCALC.
-                if (demo == false)
+                if (!demo)
                 {
                     this.command = new RoutedCommand("CHANGE", getValues());
                 }

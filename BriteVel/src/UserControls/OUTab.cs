@@ -41,7 +41,7 @@ namespace BriteVel.UserControls
             this.editMode = editMode;
             // In edit mode only the change button stays, and it now sends CHANGE instead of
             // NOCALC.
-            if (editMode == true)
+            if (editMode)
             {
                 add.Visible = false;
                 this.change.Text = "Изменить";
@@ -82,7 +82,7 @@ namespace BriteVel.UserControls
             try
             {
                 // Outside edit mode the button is labelled "Без расчета" and sends NOCALC.
-                if (demo == false)
+                if (!demo)
                 {
                     this.command = new RoutedCommand("CHANGE", getValues());
                 }

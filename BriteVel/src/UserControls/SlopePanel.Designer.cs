@@ -64,7 +64,7 @@ namespace BriteVel.UserControls
             this.slabPanel1.ToggleVisible(!this.ruFlag.Checked, !this.popularFlag.Checked);
 
             this.slabPanel1.setActive(slab);
-            if (this.ruFlag.Checked == true)
+            if (this.ruFlag.Checked)
             {
                 this.ruFlag.BackgroundImage = global::BriteVel.Properties.Resources.eu;
             }
@@ -100,7 +100,7 @@ namespace BriteVel.UserControls
         }
         public int getAsOu()
         {
-            return this.radioButton1.Checked == true ? 0 : 1;
+            return this.radioButton1.Checked ? 0 : 1;
         }
 
         private void popular_CheckedChanged(object sender, System.EventArgs e)
@@ -111,7 +111,7 @@ namespace BriteVel.UserControls
         private void ruFlag_CheckedChanged(object sender, System.EventArgs e)
         {
             this.slabPanel1.ToggleVisible(!this.ruFlag.Checked, !this.popularFlag.Checked);
-            if (this.ruFlag.Checked == true)
+            if (this.ruFlag.Checked)
             {
                 this.ruFlag.BackgroundImage = global::BriteVel.Properties.Resources.eu;
             }
