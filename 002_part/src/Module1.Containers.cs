@@ -482,7 +482,7 @@ internal partial class Module1
 
     internal static double roundToNDP(double val, int numDP)
     {
-        double val1 = numDP != 2 ? Math.Pow(10.0, numDP) : 100.0;
+        double val1 = Math.Pow(10.0, numDP);
         return round_my(val1 * val) / val1;
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.Runtime.InteropServices;
 using System.Security;
 
@@ -211,8 +212,7 @@ internal unsafe partial class Module1
 
 	internal static bool getDouble(string str, ref double val)
 	{
-		bool result = double.TryParse(str, System.Globalization.NumberStyles.Any, System.Globalization.NumberFormatInfo.InvariantInfo, out val);
-		return result;
+		return double.TryParse(str, NumberStyles.Any, NumberFormatInfo.InvariantInfo, out val);
 	}
 
 	internal static int convertFromIntToEnum(int m_ku_radio)
@@ -385,7 +385,7 @@ internal unsafe partial class Module1
 
 	internal static double roundToNDP(double val, int numDP)
 	{
-		double scale = Math.Pow(10.0, (double)(numDP));
+		double scale = Math.Pow(10.0, numDP);
 		double scaled = scale * val;
 		int rounded;
 		if (scaled < 0.0)
@@ -396,8 +396,7 @@ internal unsafe partial class Module1
 		{
 			rounded = (int)(scaled + 0.5);
 		}
-		double result = (double)(rounded) / scale;
-		return result;
+		return rounded / scale;
 	}
 
 	internal static unsafe void ResetAgbContainer(NativeLayouts.agb* self)
@@ -452,10 +451,8 @@ internal unsafe partial class Module1
 
 	internal static unsafe bool addZonaToExcel(NativeLayouts.agl* krepez)
 	{
-		bool result;
 		jux((NativeLayouts.Block16Item089*)(krepez), (NativeLayouts.amo*)(krepez));
-		result = true;
-		return result;
+		return true;
 	}
 
 	internal static int round_my(double val)
@@ -552,13 +549,12 @@ internal unsafe partial class Module1
 			arc = lqn((NcRxObject*)(cv));
 			if (arc == null)
 			{
-				double result = 0.0;
-				return result;
+				return 0.0;
 			}
 			double startAngle;
 			if (lsy(arc) > lsz(arc))
 			{
-				startAngle = lsy(arc) - Math.Atan(1.0) * 8.0;
+				startAngle = lsy(arc) - 2 * Math.PI;
 			}
 			else
 			{
