@@ -7,7 +7,7 @@ internal partial class Module1 {
 /// <summary>
 /// Resolves dependencies from this add-in's own folder when the host's probing fails.
 /// </summary>
-internal unsafe static Assembly CurrentDomain_AssemblyResolve(System.Object sender, ResolveEventArgs args)
+internal unsafe static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
 {
     // An assembly that is already loaded with the exact same full name is returned first. Loading
     // the file again would create a second copy whose types do not match the first.
@@ -833,7 +833,7 @@ internal unsafe static void InitOffsetDialog(COffsetDlg *a) {
 internal unsafe static rg * AllocateGCHandle(rg *a) {
   // Allocates a normal, non-pinned handle with no target. SetFormTarget fills it in later, and
   // from then on the handle keeps the form reachable until FreeFormHandle runs.
-  IntPtr handle=(IntPtr)GCHandle.Alloc((object)null);
+  IntPtr handle=(IntPtr)GCHandle.Alloc(null);
   *(void **)a=handle.ToPointer();
   return a;
 }

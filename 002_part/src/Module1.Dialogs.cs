@@ -1,4 +1,6 @@
+using System;
 using System.Diagnostics;
+using System.Runtime.InteropServices;
 using System.Security;
 using NativeLayouts;
 
@@ -567,8 +569,8 @@ internal unsafe partial class Module1
     internal static CWindCalcProject GetWindCalcProjectFromHandle(WindCalcProjectRoot* a)
     {
 
-        System.IntPtr handle = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle gchandle = (System.Runtime.InteropServices.GCHandle)handle;
+        IntPtr handle = new IntPtr(*(long*)a);
+        GCHandle gchandle = (GCHandle)handle;
         return (CWindCalcProject)gchandle.Target;
 
     }
@@ -577,8 +579,8 @@ internal unsafe partial class Module1
     internal static CRoofType GetRoofTypeFromHandle(RoofTypeRoot* a)
     {
 
-        System.IntPtr handle = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle gchandle = (System.Runtime.InteropServices.GCHandle)handle;
+        IntPtr handle = new IntPtr(*(long*)a);
+        GCHandle gchandle = (GCHandle)handle;
         return (CRoofType)gchandle.Target;
 
     }
@@ -588,8 +590,8 @@ internal unsafe partial class Module1
     internal static RoofTypeRoot* SetRoofTypeHandleTarget(RoofTypeRoot* a, CRoofType t)
     {
 
-        System.IntPtr handle = new System.IntPtr(*(long*)a);
-        System.Runtime.InteropServices.GCHandle gchandle = (System.Runtime.InteropServices.GCHandle)handle;
+        IntPtr handle = new IntPtr(*(long*)a);
+        GCHandle gchandle = (GCHandle)handle;
         gchandle.Target = t;
         return a;
 
@@ -600,7 +602,7 @@ internal unsafe partial class Module1
     internal static RoofTypeRoot* AllocateRoofTypeHandle(RoofTypeRoot* a)
     {
 
-        System.IntPtr handle = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
+        IntPtr handle = (IntPtr)GCHandle.Alloc(null);
         *(long*)a = (long)handle.ToPointer();
         return a;
 

@@ -7,9 +7,11 @@ using Autodesk.AutoCAD.Windows;
 using Autodesk.AutoCAD.Runtime;
 
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Security;
 
 using NativeLayouts;
 
@@ -28,7 +30,7 @@ partial class Module1
 		}
 
 
-		string DirectoryName = Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
+		string DirectoryName = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
 		string fileName = new AssemblyName(args.Name).Name + ".dll";
 
 		string FullPath = Path.Combine(DirectoryName, fileName);
@@ -90,8 +92,8 @@ partial class Module1
 		}
 	}
 
-	[System.Security.SecurityCritical]
-	[System.Diagnostics.DebuggerStepThrough]
+	[SecurityCritical]
+	[DebuggerStepThrough]
 	internal static unsafe void FreeGcHandle(ee* self)
 	{
 		IntPtr intPtr = new IntPtr(*(long*)self);
