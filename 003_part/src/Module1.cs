@@ -267,16 +267,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool CreateCompoundFile(WinCompFiles.CompoundFile* self, char* fileName)
 	{
-		int result;
-		if (0 <= StgCreateDocfile(fileName, 4114u, 0u, (IStorage**)self))
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return (byte)result != 0;
+		return 0 <= StgCreateDocfile(fileName, 4114u, 0u, (IStorage**)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -291,31 +282,13 @@ internal partial class Module1
 		{
 			num = (mode & 2 | 32) >> 1;
 		}
-		int result;
-		if (0 <= StgOpenStorage(fileName, 0L, (uint)num, 0L, 0u, (IStorage**)self))
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return (byte)result != 0;
+		return 0 <= StgOpenStorage(fileName, 0L, (uint)num, 0L, 0u, (IStorage**)self);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsCompoundFileOpen(WinCompFiles.CompoundFile* self)
 	{
-		int result;
-		if (*(long*)self == 0)
-		{
-			result = 0;
-		}
-		else
-		{
-			result = 1;
-		}
-		return (byte)result != 0;
+		return *(long*)self != 0;
 	}
 
 	internal static unsafe void ReleaseSmallString(YExcel.SmallString* self)
@@ -1221,16 +1194,7 @@ internal partial class Module1
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal static unsafe bool IsSignedByteValue(sbyte** unused, sbyte* value)
 	{
-		int result;
-		if (-128 <= *value && *value <= 127)
-		{
-			result = 1;
-		}
-		else
-		{
-			result = 0;
-		}
-		return (byte)result != 0;
+		return sbyte.MinValue <= *value && *value <= sbyte.MaxValue;
 	}
 
 	internal static unsafe void FreeNoBuffer(NativeLayouts.no* self)
