@@ -33,14 +33,14 @@ internal unsafe static AcRx.AppRetCode SaveProjectCommand(CTELBETOApp* a, void* 
 internal unsafe static void ReleaseApp(CTELBETOApp* a) {
 }
 
-internal unsafe static void OpenConnection() {
+internal unsafe static void KonekCommand() {
   getKonek();
 }
 
 internal unsafe static void ResetState() {
 }
 
-internal unsafe static void CalculateSelection() {
+internal unsafe static void CalcSelectedShovCommand() {
   calcSelectedShov();
 }
 

@@ -10,8 +10,8 @@ public class PluginStart : IExtensionApplication
     {
         AppDomain.CurrentDomain.AssemblyResolve += Module1.CurrentDomain_AssemblyResolve;
         Module1.initMenuN();
-        CommandLine.AddCommand("KONEK", Module1.OpenConnection);
-        CommandLine.AddCommand("CALCSHOV", Module1.CalculateSelection);
+        CommandLine.AddCommand("KONEK", Module1.KonekCommand);
+        CommandLine.AddCommand("CALCSHOV", Module1.CalcSelectedShovCommand);
         CommandLine.AddCommand("TOGGLELAYER", Module1.ToggleLayerCommand);
         CommandLine.AddCommand("SHOW3D", Module1.Show3DCommand);
         CommandLine.SaveMessage = () => Module1.SaveProjectCommand(null, null);

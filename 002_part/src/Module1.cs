@@ -56,7 +56,7 @@ partial class Module1
 	{
 	}
 
-	internal static void ConnectMenuCommand()
+	internal static void KonekCommand()
 	{
 		getKonek();
 	}

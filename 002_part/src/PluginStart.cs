@@ -10,7 +10,7 @@ public class PluginStart : IExtensionApplication
     {
         AppDomain.CurrentDomain.AssemblyResolve += Module1.CurrentDomain_AssemblyResolve;
         Module1.initMenuN();
-        CommandLine.AddCommand("KONEK", Module1.ConnectMenuCommand);
+        CommandLine.AddCommand("KONEK", Module1.KonekCommand);
         CommandLine.AddCommand("CALCSHOV", Module1.CalcSelectedShovCommand);
         CommandLine.AddCommand("TOGGLELAYER", Module1.ToggleLayerCommand);
         CommandLine.AddCommand("SHOW3D", Module1.Show3dCommand);

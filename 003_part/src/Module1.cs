@@ -58,7 +58,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static void StartKonekLookup()
+	internal static void KonekCommand()
 	{
 		getKonek();
 	}
