@@ -75,7 +75,7 @@ partial class Module1
 		toggleLayer();
 	}
 
-	internal static void Show3dCommand()
+	internal static void Show3DCommand()
 	{
 		show3d();
 	}

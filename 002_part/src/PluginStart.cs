@@ -13,7 +13,7 @@ public class PluginStart : IExtensionApplication
         CommandLine.AddCommand("KONEK", Module1.KonekCommand);
         CommandLine.AddCommand("CALCSHOV", Module1.CalcSelectedShovCommand);
         CommandLine.AddCommand("TOGGLELAYER", Module1.ToggleLayerCommand);
-        CommandLine.AddCommand("SHOW3D", Module1.Show3dCommand);
+        CommandLine.AddCommand("SHOW3D", Module1.Show3DCommand);
         CommandLine.SaveMessage = () => Module1.OnSaveProject(null, null);
     }
 
