@@ -130,9 +130,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryChecked(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -141,8 +140,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -152,8 +150,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -163,8 +160,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -244,9 +240,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedSecond(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -255,8 +250,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -266,8 +260,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -277,8 +270,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -331,9 +323,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedThird(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -342,8 +333,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -353,8 +343,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -364,8 +353,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -551,8 +539,7 @@ internal unsafe partial class Module1
     internal static void ReleaseHandleIfSet(LineOwner* a)
     {
 
-        bool flag = *(long*)a != 0;
-        if (flag)
+        if (*(long*)a != 0)
         {
 
             DestroyLine((LinePointer*)a);
@@ -862,9 +849,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedFourth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -873,8 +859,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -884,8 +869,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -895,8 +879,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -976,9 +959,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedFifth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -987,8 +969,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -998,8 +979,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1009,8 +989,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -1051,9 +1030,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedSixth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -1062,8 +1040,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -1073,8 +1050,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1084,8 +1060,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -1156,8 +1131,7 @@ internal unsafe partial class Module1
     internal static long HandleListCtrlMessage(CListCtrlEx* a, uint message, ulong wParam, long lParam)
     {
 
-        bool flag = message == 1034U;
-        if (flag)
+        if (message == 1034U)
         {
 
             HandleListEditMessage(a, (int)wParam);
@@ -1219,9 +1193,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedSeventh(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -1230,8 +1203,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -1241,8 +1213,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1252,8 +1223,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -1288,8 +1258,7 @@ internal unsafe partial class Module1
     internal static void ThrowIfComFailed(int hr)
     {
 
-        bool flag = hr == -2147024882;
-        if (flag)
+        if (hr == -2147024882)
         {
 
             AfxThrowMemoryException();
@@ -1375,8 +1344,7 @@ internal unsafe partial class Module1
     internal static void ReleaseHandleA(HandleA* a)
     {
 
-        bool flag = *(long*)a != 0;
-        if (flag)
+        if (*(long*)a != 0)
         {
 
             DestroyHandleATarget((HandleATarget*)a);
@@ -1480,9 +1448,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedEighth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -1491,8 +1458,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -1502,8 +1468,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1513,8 +1478,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -1586,9 +1550,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedNinth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -1597,8 +1560,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -1608,8 +1570,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1619,8 +1580,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -1661,9 +1621,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedTenth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -1672,8 +1631,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -1683,8 +1641,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1694,8 +1651,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -1865,8 +1821,7 @@ internal unsafe partial class Module1
     internal static void ReleaseHandleC(HandleC* a)
     {
 
-        bool flag = *(long*)a != 0;
-        if (flag)
+        if (*(long*)a != 0)
         {
 
             DestroyHandleCTarget((HandleCTarget*)a);
@@ -1877,9 +1832,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedEleventh(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -1888,8 +1842,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -1899,8 +1852,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1910,8 +1862,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -1966,9 +1917,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedTwelfth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -1977,8 +1927,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -1988,8 +1937,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -1999,8 +1947,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -2041,9 +1988,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedThirteenth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -2052,8 +1998,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -2063,8 +2008,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -2074,8 +2018,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;
@@ -2116,9 +2059,8 @@ internal unsafe partial class Module1
 
     internal static int CopyMemoryCheckedFourteenth(void* _Destination, ulong _DestinationSize, void* _Source, ulong _SourceSize)
     {
-        bool flag = _SourceSize == 0;
         int result;
-        if (flag)
+        if (_SourceSize == 0)
         {
 
             result = 0;
@@ -2127,8 +2069,7 @@ internal unsafe partial class Module1
         else
         {
 
-            bool flag2 = _Destination == null;
-            if (flag2)
+            if (_Destination == null)
             {
 
                 *_errno() = 22;
@@ -2138,8 +2079,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag3 = _Source == null;
-            if (flag3)
+            if (_Source == null)
             {
 
                 *_errno() = 22;
@@ -2149,8 +2089,7 @@ internal unsafe partial class Module1
 
             }
 
-            bool flag4 = _DestinationSize < _SourceSize;
-            if (flag4)
+            if (_DestinationSize < _SourceSize)
             {
 
                 *_errno() = 34;

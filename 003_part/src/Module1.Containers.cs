@@ -652,8 +652,7 @@ internal unsafe partial class Module1
 
 	internal static unsafe NativeLayouts.ahm* AssignAhmFrom(NativeLayouts.ahm* self, NativeLayouts.ahm* _Right)
 	{
-		bool flag = self != _Right;
-		if (flag)
+		if (self != _Right)
 		{
 			jsz(self);
 			jqz(self, _Right);
@@ -741,8 +740,7 @@ internal unsafe partial class Module1
 
 	internal static unsafe NativeLayouts.rc* AssignRcFrom(NativeLayouts.rc* self, NativeLayouts.rc* _Right)
 	{
-		bool flag = self != _Right;
-		if (flag)
+		if (self != _Right)
 		{
 			jtc(self);
 			NativeLayouts.rc._Copy_tag _Tag;
@@ -777,8 +775,7 @@ internal unsafe partial class Module1
 
 	internal static unsafe NativeLayouts.bu* AssignBuFrom(NativeLayouts.bu* self, NativeLayouts.bu* _Right)
 	{
-		bool flag = self != _Right;
-		if (flag)
+		if (self != _Right)
 		{
 			jtd(self);
 			NativeLayouts.bu._Copy_tag _Tag;
@@ -789,8 +786,7 @@ internal unsafe partial class Module1
 
 	internal static unsafe NativeLayouts.rh* AssignRhFrom(NativeLayouts.rh* self, NativeLayouts.rh* _Right)
 	{
-		bool flag = self != _Right;
-		if (flag)
+		if (self != _Right)
 		{
 			jlt(self);
 			jsq(self, _Right);
