@@ -34,14 +34,14 @@ internal partial class Module1
 		}
 		
 		// Try to load it from the directory of the current executing assembly
-		string text = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), new AssemblyName(args.Name).Name + ".dll");
-		if (!File.Exists(text))
+		string assemblyPath = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), new AssemblyName(args.Name).Name + ".dll");
+		if (!File.Exists(assemblyPath))
 		{
 			// File does not exist, unable to resolve it
 			return null;
 		}
 		
-		return Assembly.LoadFrom(text);
+		return Assembly.LoadFrom(assemblyPath);
 	}
 
 	internal static void initMenuN()
