@@ -145,8 +145,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -155,8 +154,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -165,8 +163,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -255,8 +252,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -265,8 +261,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -275,8 +270,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -338,8 +332,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -348,8 +341,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -358,8 +350,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -864,8 +855,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -874,8 +864,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -884,8 +873,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -974,8 +962,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -984,8 +971,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -994,8 +980,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -1045,8 +1030,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1055,8 +1039,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1065,8 +1048,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -1208,8 +1190,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1218,8 +1199,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1228,8 +1208,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -1463,8 +1442,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1473,8 +1451,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1483,8 +1460,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -1565,8 +1541,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1575,8 +1550,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1585,8 +1559,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -1636,8 +1609,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1646,8 +1618,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1656,8 +1627,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -1847,8 +1817,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1857,8 +1826,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1867,8 +1835,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -1932,8 +1899,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1942,8 +1908,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -1952,8 +1917,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -2003,8 +1967,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -2013,8 +1976,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -2023,8 +1985,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
@@ -2074,8 +2035,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -2084,8 +2044,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 22;
                 _invalid_parameter_noinfo();
-                result = 22;
-                return result;
+                return 22;
 
             }
 
@@ -2094,8 +2053,7 @@ internal unsafe partial class Module1
 
                 *_errno() = 34;
                 _invalid_parameter_noinfo();
-                result = 34;
-                return result;
+                return 34;
 
             }
 
