@@ -856,9 +856,8 @@ internal unsafe static rg * SetFormTarget(rg *a, BriteVel.Forms.MainForm t) {
 
 internal unsafe static BriteVel.Forms.MainForm GetFormTarget(rg *a) {
   // Returns null while no form has been set. The cast throws if the target is some other type.
-  IntPtr p=new IntPtr(*(long *)a);
-  GCHandle t=(GCHandle)p;
-  return (BriteVel.Forms.MainForm)t.Target;
+  GCHandle gCHandle=(GCHandle)new IntPtr(*(long *)a);
+  return (BriteVel.Forms.MainForm)gCHandle.Target;
 }
 
 internal unsafe static void ClearRpBuffer(NativeLayouts.NativeRecord46 *a) {

@@ -682,18 +682,16 @@ internal partial class Module1
     [SecuritySafeCritical]
     internal static unsafe CWindCalcProject GetProjectFromHandle(xg* a)
     {
-        IntPtr val = new IntPtr(*(long*)a);
-        GCHandle val2 = (GCHandle)val;
-        return (CWindCalcProject)val2.Target;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        return (CWindCalcProject)gcHandle.Target;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static unsafe xg* SetProjectHandleTarget(xg* a, CWindCalcProject t)
     {
-        IntPtr val = new IntPtr(*(long*)a);
-        GCHandle val2 = (GCHandle)val;
-        val2.Target = t;
+        GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)a);
+        gcHandle.Target = t;
         return a;
     }
 

@@ -547,8 +547,7 @@ internal unsafe partial class Module1
     internal static CWindCalcProject GetWindCalcProjectFromHandle(WindCalcProjectRoot* a)
     {
 
-        IntPtr handle = new IntPtr(*(long*)a);
-        GCHandle gchandle = (GCHandle)handle;
+        GCHandle gchandle = (GCHandle)new IntPtr(*(long*)a);
         return (CWindCalcProject)gchandle.Target;
 
     }
@@ -557,8 +556,7 @@ internal unsafe partial class Module1
     internal static CRoofType GetRoofTypeFromHandle(RoofTypeRoot* a)
     {
 
-        IntPtr handle = new IntPtr(*(long*)a);
-        GCHandle gchandle = (GCHandle)handle;
+        GCHandle gchandle = (GCHandle)new IntPtr(*(long*)a);
         return (CRoofType)gchandle.Target;
 
     }
@@ -568,8 +566,7 @@ internal unsafe partial class Module1
     internal static RoofTypeRoot* SetRoofTypeHandleTarget(RoofTypeRoot* a, CRoofType t)
     {
 
-        IntPtr handle = new IntPtr(*(long*)a);
-        GCHandle gchandle = (GCHandle)handle;
+        GCHandle gchandle = (GCHandle)new IntPtr(*(long*)a);
         gchandle.Target = t;
         return a;
 

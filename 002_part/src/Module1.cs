@@ -96,8 +96,7 @@ partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe void FreeGcHandle(ee* self)
 	{
-		IntPtr intPtr = new IntPtr(*(long*)self);
-		GCHandle gCHandle = (GCHandle)intPtr;
+		GCHandle gCHandle = (GCHandle)new IntPtr(*(long*)self);
 		gCHandle.Free();
 		*(long*)self = 0L;
 	}

@@ -608,8 +608,7 @@ internal unsafe partial class Module1
 	[SecuritySafeCritical]
 	internal static unsafe CWindCalcProject ResolveCalcProjectHandle(wj* self)
 	{
-		IntPtr value = new IntPtr(*(long*)(self));
-		GCHandle gcHandle = (GCHandle)(value);
+		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)(self));
 		return (CWindCalcProject)(gcHandle.Target);
 	}
 
@@ -617,8 +616,7 @@ internal unsafe partial class Module1
 	[DebuggerStepThrough]
 	internal static unsafe wj* SetProjectHandleTarget(wj* self, CWindCalcProject t)
 	{
-		IntPtr value = new IntPtr(*(long*)(self));
-		GCHandle gcHandle = (GCHandle)(value);
+		GCHandle gcHandle = (GCHandle)new IntPtr(*(long*)(self));
 		gcHandle.Target = t;
 		return self;
 	}
